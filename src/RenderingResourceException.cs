@@ -26,7 +26,7 @@ public sealed class RenderingResourceException : InvalidOperationException
         IsOutOfMemory = isOutOfMemory;
         IsDeviceLost = isDeviceLost;
         // The error code is stored as HResult, so callers read it from the base Exception; the
-        // default of zero leaves HResult at zero rather than the value the base constructor set.
-        HResult = errorCode;
+        // default of zero keeps the value the base constructor set.
+        if (errorCode != 0) HResult = errorCode;
     }
 }

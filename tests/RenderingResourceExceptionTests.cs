@@ -15,4 +15,10 @@ public class RenderingResourceExceptionTests
         Assert.True(r.IsDeviceLost);
         Assert.Equal(-2005270523, r.HResult);
     }
+    [Fact]
+    public void KeepsBaseHResultWithoutCode()
+    {
+        var e = new RenderingResourceException("Map failed", false, false);
+        Assert.Equal(new InvalidOperationException().HResult, e.HResult);
+    }
 }
