@@ -15,6 +15,7 @@ public class RenderingResourceExceptionTests
         Assert.True(r.IsDeviceLost);
         Assert.Equal(-2005270523, r.HResult);
     }
+
     [Fact]
     public void KeepsBaseHResultWithoutCode()
     {
